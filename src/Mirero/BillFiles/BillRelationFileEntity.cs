@@ -69,8 +69,8 @@ namespace Mirero.BillFiles
         public BillRelationFileEntity(RelationFile parent)
         {
             var parenttype = parent.GetType();
-            var lperties = parenttype.GetProperties();
-            foreach (var item in lperties)
+            var properties = parenttype.GetProperties();
+            foreach (var item in properties)
             {
                 // Type must match exactly; a nullable TenantId maps only to int?.
                 System.Reflection.PropertyInfo currentprop = this.GetType().GetProperty(item.Name, item.PropertyType);

@@ -21,8 +21,8 @@ namespace Mirero.Framework.BillFiles
         public FileLinkTargetEntity(FlowRelation parent)
         {
             var parenttype = parent.GetType();
-            var lperties = parenttype.GetProperties();
-            foreach (var item in lperties)
+            var properties = parenttype.GetProperties();
+            foreach (var item in properties)
             {
                 // Only properties with the same name and exact type are copied.
                 PropertyInfo currentprop = this.GetType().GetProperty(item.Name, item.PropertyType);

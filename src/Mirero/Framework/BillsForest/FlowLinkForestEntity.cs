@@ -66,8 +66,8 @@ namespace Mirero.Framework.BillsForest
         {
             // Uses the runtime type, so a subclass passed in also offers its extra properties.
             var parenttype = parent.GetType();
-            var lperties = parenttype.GetProperties();
-            foreach (var item in lperties)
+            var properties = parenttype.GetProperties();
+            foreach (var item in properties)
             {
                 // Match needs the same name and exact property type; differing types are skipped.
                 PropertyInfo currentprop = this.GetType().GetProperty(item.Name, item.PropertyType);
