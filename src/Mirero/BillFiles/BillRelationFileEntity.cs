@@ -68,8 +68,7 @@ namespace Mirero.BillFiles
         /// </summary>
         public BillRelationFileEntity(RelationFile parent)
         {
-            var parenttype = parent.GetType();
-            var properties = parenttype.GetProperties();
+            var properties = parent.GetType().GetProperties();
             foreach (var item in properties)
             {
                 // Type must match exactly; a nullable TenantId maps only to int?.

@@ -20,8 +20,7 @@ namespace Mirero.Framework.BillFiles
         /// </summary>
         public FileLinkTargetEntity(FlowRelation parent)
         {
-            var parenttype = parent.GetType();
-            var properties = parenttype.GetProperties();
+            var properties = parent.GetType().GetProperties();
             foreach (var item in properties)
             {
                 // Only properties with the same name and exact type are copied.

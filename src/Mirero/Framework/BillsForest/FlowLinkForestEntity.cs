@@ -65,8 +65,7 @@ namespace Mirero.Framework.BillsForest
         public FlowLinkForestEntity(FlowLinkTarget parent)
         {
             // Uses the runtime type, so a subclass passed in also offers its extra properties.
-            var parenttype = parent.GetType();
-            var properties = parenttype.GetProperties();
+            var properties = parent.GetType().GetProperties();
             foreach (var item in properties)
             {
                 // Match needs the same name and exact property type; differing types are skipped.
