@@ -3,7 +3,6 @@ using Abp.AutoMapper;
 using Abp.Modules;
 using Abp.Zero;
 using Saas;
-using SaasCore;
 using System.Linq;
 using Xunit;
 

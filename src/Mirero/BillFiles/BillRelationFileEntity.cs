@@ -1,5 +1,4 @@
 using Abp.Domain.Entities.Auditing;
-using Mirero.Framework.BillFiles;
 using Saas.Tenants.File.Share;
 using System;
 using System.ComponentModel.DataAnnotations.Schema;

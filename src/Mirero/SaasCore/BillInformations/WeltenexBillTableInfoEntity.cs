@@ -1,5 +1,4 @@
 using Abp.Domain.Entities;
-using Mirero;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Mirero.SaasCore.BillInformations

@@ -1,5 +1,4 @@
 using Abp.Domain.Entities;
-using Saas.BillsForest.Share;
 
 namespace Saas.BillsForest.Share
 {
